@@ -27,17 +27,13 @@ namespace UnityEngine
         public static float Clamp(float value, float min, float max) { return System.Math.Clamp(value, min, max); }
     }
 
-    // Kept in memory for as long as the program runs.
     public static class PlayerPrefs
     {
         static Dictionary<string, float> floats = new Dictionary<string, float>();
 
         public static void SetFloat(string key, float value) { floats[key] = value; }
 
-        public static float GetFloat(string key, float defaultValue)
-        {
-            return floats.TryGetValue(key, out float value) ? value : defaultValue;
-        }
+        public static float GetFloat(string key, float defaultValue) { return floats.TryGetValue(key, out float value) ? value : defaultValue; }
     }
 }
 
